@@ -1,0 +1,1 @@
+<%@ Page Language="C#" %>Welcome <%: Session["Auid"] %>

@@ -1,0 +1,15 @@
+public class PatientBAL
+{
+    public string fname;
+    public string lname;
+    public string state;
+    public string address;
+    public string mobile;
+    public string qualification;
+    public string gender;
+    public string DOB;
+    public string email;
+    public string username;
+    public string password;
+    public string role;
+}

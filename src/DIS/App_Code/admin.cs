@@ -1,0 +1,6 @@
+public class admin
+{
+    public string uid;
+    public string pwd;
+    public string role;
+}
