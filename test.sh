@@ -32,7 +32,10 @@ check contact "row \"select Cmsg from contactus where Cname='$id'\" Hello"
 post Visitor_Feedback.aspx ImageButton1 Txtnm=$id RdbtnRateus=Good Txtmsg=Nice > /dev/null
 check feedback "row \"select fdbrateus, fdbmsg from feedback where fdbname='$id'\" 'Good|Nice'"
 printf '\x89PNG %s' $id > run/$id.png
-post Visitor_Advertisement.aspx IBsbmt txtsource=$id FU=@run/$id.png > /dev/null
-check advertisement "row \"select Afupload from advertise where Asourcenm='$id'\" '~/Images/$id.png' && curl -s $u/Images/$id.png | cmp -s - run/$id.png"
+# Two advertisers send a logo of the same name: each keeps its own file.
+post Visitor_Advertisement.aspx IBsbmt txtsource=$id "FU=@run/$id.png;filename=logo.png" > /dev/null
+post Visitor_Advertisement.aspx IBsbmt txtsource=$id-2 "FU=@README.md;filename=logo.png" > /dev/null
+f=$(sqlite3 $db "select Afupload from advertise where Asourcenm='$id'")
+check advertisement "[[ \$f = '~/Images/'?*.png ]] && curl -s $u/${f#*/} | cmp -s - run/$id.png"
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

@@ -25,7 +25,7 @@ public partial class Visitor_Advertisement : System.Web.UI.Page
         FileUpload up = FU;
         if (up.HasFile)
         {
-            string a = up.FileName;
+            string a = Guid.NewGuid() + System.IO.Path.GetExtension(up.FileName);
             string path = Server.MapPath("~/Images") + "/" + a;
             up.SaveAs(path);
             b1.Afupload = "~/Images/" + a;
