@@ -20,13 +20,13 @@ public partial class Visitor_Login : System.Web.UI.Page
     {
         b1.username = Tuname.Text;
         b1.password = Tpassword.Text;
-        b1.role = DDSType.SelectedValue.ToString();
+        b1.role = DDSType.SelectedValue;
         b2.username = Tuname.Text;
         b2.password = Tpassword.Text;
-        b2.role = DDSType.SelectedValue.ToString();
+        b2.role = DDSType.SelectedValue;
         b3.uid = Tuname.Text;
         b3.pwd=Tpassword.Text;
-        b3.role = DDSType.SelectedValue.ToString();
+        b3.role = DDSType.SelectedValue;
        bool a = d1.PatientLogin(b1);
         bool b = d1.DoctorLogin(b2);
        bool c= d1.adminlogin(b3);
