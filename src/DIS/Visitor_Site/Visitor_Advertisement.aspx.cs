@@ -22,12 +22,11 @@ public partial class Visitor_Advertisement : System.Web.UI.Page
         b1.Aemail = txteid.Text;
         b1.Awbsite = txtwebsitenm.Text;
 
-        FileUpload up = FU;
-        if (up.HasFile)
+        if (FU.HasFile)
         {
-            string a = Guid.NewGuid() + System.IO.Path.GetExtension(up.FileName);
+            string a = Guid.NewGuid() + System.IO.Path.GetExtension(FU.FileName);
             string path = Server.MapPath("~/Images") + "/" + a;
-            up.SaveAs(path);
+            FU.SaveAs(path);
             b1.Afupload = "~/Images/" + a;
         }
         else
