@@ -24,10 +24,10 @@ public partial class Visitor_Advertisement : System.Web.UI.Page
 
         if (FU.HasFile)
         {
-            string a = Guid.NewGuid() + System.IO.Path.GetExtension(FU.FileName);
-            string path = Server.MapPath("~/Images") + "/" + a;
+            string fileName = Guid.NewGuid() + System.IO.Path.GetExtension(FU.FileName);
+            string path = Server.MapPath("~/Images") + "/" + fileName;
             FU.SaveAs(path);
-            b1.Afupload = "~/Images/" + a;
+            b1.Afupload = "~/Images/" + fileName;
         }
         else
         {

@@ -27,10 +27,10 @@ public partial class Visitor_Login : System.Web.UI.Page
         b3.uid = Tuname.Text;
         b3.pwd=Tpassword.Text;
         b3.role = DDSType.SelectedValue;
-       bool a = d1.PatientLogin(b1);
-        bool b = d1.DoctorLogin(b2);
-       bool c= d1.adminlogin(b3);
-        if (a == true)
+       bool isPatient = d1.PatientLogin(b1);
+        bool isDoctor = d1.DoctorLogin(b2);
+       bool isAdmin= d1.adminlogin(b3);
+        if (isPatient == true)
         {
             Session["username"] = Tuname.Text;
             Response.Redirect("~/Patient/Patient After Login.aspx");
@@ -42,7 +42,7 @@ public partial class Visitor_Login : System.Web.UI.Page
 
         }
                            
-        if (b == true)
+        if (isDoctor == true)
         {
             Session["Duname"] = Tuname.Text;
             Response.Redirect("~/Doctor/D_After Login.aspx");
@@ -54,7 +54,7 @@ public partial class Visitor_Login : System.Web.UI.Page
 
         }
 
-         if (c == true)
+         if (isAdmin == true)
          {
              Session["Auid"] = Tuname.Text;
              Response.Redirect("~/Admin/Recipe_admin.aspx");
